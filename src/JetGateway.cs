@@ -4,23 +4,23 @@ namespace Skybound.Gecko
 {
     public class JetGatewayEventArgs : EventArgs
     {
-        private string message1;
-        private string ans1;
+        private string message;
+        private string answer;
 
         public JetGatewayEventArgs(string s)
         {
-            message1 = s;
+            message = s;
         }
 
         public string Message
         {
             get
             {
-                return message1;
+                return message;
             }
             set
             {
-                message1 = value;
+                message = value;
             }
         }
 
@@ -31,11 +31,11 @@ namespace Skybound.Gecko
         {
             get
             {
-                return ans1;
+                return answer;
             }
             set
             {
-                ans1 = value;
+                answer = value;
             }
         }
     }
